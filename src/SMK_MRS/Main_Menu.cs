@@ -505,17 +505,17 @@ namespace SolvoRio.SMK_Extra
 
         private void K8_SubmitStatus_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
-
+            RA_Menu.CE_CDS.K8_Inquiry.Register_Status(this);
         }
 
         private void K8_ErrorStatus_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
-
+            RA_Menu.CE_CDS.K8_Inquiry.Error_Status(this);
         }
 
         private void K8_SubmitJob_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
-
+            RA_Menu.CDS_V9.K8_Submit.Job_Declare(this);
         }
 
         private void K9Entry_New_ItemClick(object sender,
