@@ -80,7 +80,7 @@ namespace SolvoRio.RA_ShareTool
     {
         public static void UM_DialogScreen(string applId, string folder, DBLayer_Value layer)
         {
-            using (Form Dialog = new Form { Text = "Update Manager", Width = 360, Height = 160 })
+            using (Form Dialog = new Form { Text = "Update Manager", Width = 360, Height = 160, StartPosition = FormStartPosition.CenterScreen })
             {
                 Button Close_Button = new Button { Text = "Close", Dock = DockStyle.Bottom, DialogResult = DialogResult.OK };
                 Dialog.Controls.Add(new Label
