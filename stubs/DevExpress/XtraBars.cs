@@ -92,7 +92,7 @@ namespace DevExpress.XtraBars
             return Track(View);
         }
 
-        internal virtual ToolStripItem Create_MenuItem()
+        internal virtual ToolStripMenuItem Create_MenuItem()
         {
             ToolStripMenuItem Menu_Item = new ToolStripMenuItem(Caption, ImageOptions.Image) { Name = Name };
             Menu_Item.Click += (sender, e) => PerformClick();
@@ -111,7 +111,7 @@ namespace DevExpress.XtraBars
         internal static ToolStripItem[] Menu_Items(IEnumerable<BarItem> items)
         {
             return items.Where(Item => Item.Visibility != BarItemVisibility.Never)
-                        .Select(Item => Item.Create_MenuItem()).ToArray();
+                        .Select<BarItem, ToolStripItem>(Item => Item.Create_MenuItem()).ToArray();
         }
 
         internal static void Drop_Down(Control anchor, IEnumerable<BarItem> items)
@@ -151,9 +151,9 @@ namespace DevExpress.XtraBars
             return Track(View);
         }
 
-        internal override ToolStripItem Create_MenuItem()
+        internal override ToolStripMenuItem Create_MenuItem()
         {
-            ToolStripMenuItem Menu_Item = new ToolStripMenuItem(Caption, ImageOptions.Image) { Name = Name };
+            ToolStripMenuItem Menu_Item = base.Create_MenuItem();
             Menu_Item.DropDownItems.AddRange(Menu_Items(Links));
             return Menu_Item;
         }
