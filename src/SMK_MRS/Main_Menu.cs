@@ -621,7 +621,15 @@ namespace SolvoRio.SMK_Extra
             if (Live_DataSet.Tables.Count == 0)
             {
                 MessageBox.Show("No news for this moment.", "Notification");
+                return;
             }
+
+            foreach (DataRow News_Row in Live_DataSet.Tables[0].Rows)
+            {
+                accordionControlElement1.Elements.Add(new DevExpress.XtraBars.Navigation.AccordionControlElement { Text = string.Join(" ", News_Row.ItemArray) });
+            }
+
+            accordionControl1.Visible = true;
 
 
 
