@@ -116,7 +116,7 @@ namespace SolvoRio.SMK_Extra
         {
             bool OK_bool = RA_SQL.SQL_Connect.Web_Config.Trx_DBLayer(ref Trx_Connect);
 
-            if (OK_bool is false) { OK_bool = false; return; }
+            if (OK_bool is false) { return; }
 
             Trx_DBLayer.DBConnect = Trx_Connect;
             Trx_DBLayer.DBDataset = Trx_Dataset;
@@ -209,8 +209,7 @@ namespace SolvoRio.SMK_Extra
 
         private void CDSPath_MenuItem_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
-            string Appl_ID = "SMK_V9";
-            RA_Menu.System_Link.Setup_byTable.Use_SystemID(this, Appl_ID);
+            RA_Menu.System_Link.Setup_byTable.Use_SystemID(this, "SMK_V9");
         }
 
         private void UserChangePassword_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
